@@ -1,0 +1,35 @@
+using System;
+
+[Serializable]
+public class photo : global::UnityEngine.MonoBehaviour
+{
+	public photo()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void OnGUI()
+	{
+		{
+			// This full-screen label sits under the button, drawn first so the button stays on
+			// top.
+			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect((float)0, (float)0, (float)global::UnityEngine.Screen.width, (float)global::UnityEngine.Screen.height);
+			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
+		}
+
+		// GUI.Button returns true only on the frame the button is released, so each press captures
+		// once.
+		if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)10, (float)50, (float)150, (float)50), "Photo"))
+		{
+			global::Screenshot.Capture();
+			global::UnityEngine.Debug.Log("Take Photo");
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

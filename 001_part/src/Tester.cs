@@ -1,0 +1,32 @@
+using System;
+
+[Serializable]
+public class Tester : global::UnityEngine.MonoBehaviour
+{
+	public Tester()
+	{
+	}
+
+	public virtual void Update()
+	{
+		// Button 0 is the primary mouse button, and a touch also arrives as this press on mobile,
+		// so any tap captures.
+		if (global::UnityEngine.Input.GetMouseButtonDown(0))
+		{
+			global::Screenshot.Capture();
+		}
+	}
+
+	public virtual void OnGUI()
+	{
+		{
+			// The label covers the whole screen so the hint stays visible at every resolution.
+			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect((float)0, (float)0, (float)global::UnityEngine.Screen.width, (float)global::UnityEngine.Screen.height);
+			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
