@@ -24,7 +24,7 @@ public class photo : global::UnityEngine.MonoBehaviour
 		// once.
 		if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)10, (float)50, (float)150, (float)50), "Photo"))
 		{
-			global::Screenshot.Capture();
+			StartCoroutine(global::Screenshot.Capture());
 			global::UnityEngine.Debug.Log("Take Photo");
 		}
 	}

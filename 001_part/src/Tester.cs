@@ -13,7 +13,7 @@ public class Tester : global::UnityEngine.MonoBehaviour
 		// so any tap captures.
 		if (global::UnityEngine.Input.GetMouseButtonDown(0))
 		{
-			global::Screenshot.Capture();
+			StartCoroutine(global::Screenshot.Capture());
 		}
 	}
 
