@@ -16,13 +16,13 @@ public class photo : global::UnityEngine.MonoBehaviour
 		{
 			// This full-screen label sits under the button, drawn first so the button stays on
 			// top.
-			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect((float)0, (float)0, (float)global::UnityEngine.Screen.width, (float)global::UnityEngine.Screen.height);
+			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height);
 			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
 		}
 
 		// GUI.Button returns true only on the frame the button is released, so each press captures
 		// once.
-		if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect((float)10, (float)50, (float)150, (float)50), "Photo"))
+		if (global::UnityEngine.GUI.Button(new global::UnityEngine.Rect(10, 50, 150, 50), "Photo"))
 		{
 			StartCoroutine(global::Screenshot.Capture());
 			global::UnityEngine.Debug.Log("Take Photo");

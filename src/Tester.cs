@@ -21,7 +21,7 @@ public class Tester : global::UnityEngine.MonoBehaviour
 	{
 		{
 			// The label covers the whole screen so the hint stays visible at every resolution.
-			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect((float)0, (float)0, (float)global::UnityEngine.Screen.width, (float)global::UnityEngine.Screen.height);
+			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height);
 			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
 		}
 	}
