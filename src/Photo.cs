@@ -13,12 +13,9 @@ public class photo : global::UnityEngine.MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		{
-			// This full-screen label sits under the button, drawn first so the button stays on
-			// top.
-			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height);
-			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
-		}
+		// This full-screen label sits under the button, drawn first so the button stays on
+		// top.
+		global::UnityEngine.GUI.Label(new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height), "Tap screen to take a screenshot.");
 
 		// GUI.Button returns true only on the frame the button is released, so each press captures
 		// once.

@@ -19,11 +19,8 @@ public class Tester : global::UnityEngine.MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		{
-			// The label covers the whole screen so the hint stays visible at every resolution.
-			global::UnityEngine.Rect _labelPosition = new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height);
-			global::UnityEngine.GUI.Label(_labelPosition, "Tap screen to take a screenshot.");
-		}
+		// The label covers the whole screen so the hint stays visible at every resolution.
+		global::UnityEngine.GUI.Label(new global::UnityEngine.Rect(0, 0, global::UnityEngine.Screen.width, global::UnityEngine.Screen.height), "Tap screen to take a screenshot.");
 	}
 
 	public virtual void Main()
